@@ -1,0 +1,3 @@
+public partial class Default {
+    protected global::Telerik.Web.UI.RadGrid RadGrid1;
+}
