@@ -2,7 +2,7 @@
 # Builds the tester page and serves it at http://127.0.0.1:8080/License1.aspx until stopped.
 set -euo pipefail
 cd "$(dirname "$0")"
-site="$PWD/001_TelerikLicenseTester/src/TelerikLicenseTester"
+site="$PWD/src/TelerikLicenseTester"
 dotnet build "$site/TelerikLicenseTester.csproj"
 trap 'kill $(jobs -p) 2>/dev/null' EXIT
 trap exit INT TERM
